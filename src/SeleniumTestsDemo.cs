@@ -11,7 +11,7 @@ namespace SeleniumTests
         public void Test()
         {
             IWebDriver driver = new ChromeDriver();
-            driver.Url = @"https://transport.tallinn.ee/";
+            driver.Url = TestContext.Parameters.Get("url", @"https://transport.tallinn.ee/");
 
             // Get and print the title
             String title = driver.Title;
